@@ -203,7 +203,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("setContext", "(Landroid/content/Context;)I", "GetSetContext_Landroid_content_Context_Handler")]
 		public override unsafe int SetContext (global::Android.Content.Context context)
@@ -247,7 +246,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("connect", "(ILandroid/hardware/usb/UsbDevice;)I", "GetConnect_ILandroid_hardware_usb_UsbDevice_Handler")]
 		public override unsafe int Connect (int connectType, global::Android.Hardware.Usb.UsbDevice device)
@@ -293,7 +291,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("connect", "(ILjava/lang/String;)I", "GetConnect_ILjava_lang_String_Handler")]
 		public override unsafe int Connect (int connectType, string addr)
@@ -341,7 +338,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("connect", "(ILjava/lang/String;I)I", "GetConnect_ILjava_lang_String_IHandler")]
 		public override unsafe int Connect (int connectType, string addr, int port)
@@ -385,7 +381,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("connect", "(ILjava/lang/String;II)I", "GetConnect_ILjava_lang_String_IIHandler")]
 		public override unsafe int Connect (int connectType, string addr, int port, int timeout)
@@ -430,7 +425,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("disconnect", "()I", "GetDisconnectHandler")]
 		public override unsafe int Disconnect ()
@@ -465,7 +459,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("displayText", "(Ljava/lang/String;)I", "GetDisplayText_Ljava_lang_String_Handler")]
 		public override unsafe int DisplayText (string data)
@@ -508,7 +501,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("displayText", "(Ljava/lang/String;Z)I", "GetDisplayText_Ljava_lang_String_ZHandler")]
 		public override unsafe int DisplayText (string data, bool reverseFlag)
@@ -550,7 +542,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("clearDisplay", "()I", "GetClearDisplayHandler")]
 		public override unsafe int ClearDisplay ()
@@ -583,7 +574,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("clearDisplay", "(I)I", "GetClearDisplay_IHandler")]
 		public override unsafe int ClearDisplay (int displayArea)
@@ -619,7 +609,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("blinkDisplay", "(I)I", "GetBlinkDisplay_IHandler")]
 		public override unsafe int BlinkDisplay (int intervalBlink)
@@ -655,7 +644,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("setDisplayMode", "(I)I", "GetSetDisplayMode_IHandler")]
 		public override unsafe int SetDisplayMode (int displayMode)
@@ -690,7 +678,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("setDisplayConfig", "(I)I", "GetSetDisplayConfig_IHandler")]
 		public override unsafe int SetDisplayConfig (int brightness)
@@ -726,7 +713,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("setCursorPosition", "(II)I", "GetSetCursorPosition_IIHandler")]
 		public override unsafe int SetCursorPosition (int x, int y)
@@ -763,7 +749,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("moveCursor", "(II)I", "GetMoveCursor_IIHandler")]
 		public override unsafe int MoveCursor (int dx, int dy)
@@ -800,7 +785,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("setCursorType", "()I", "GetSetCursorTypeHandler")]
 		public override unsafe int SetCursorType ()
@@ -833,7 +817,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("setCursorType", "(I)I", "GetSetCursorType_IHandler")]
 		public override unsafe int SetCursorType (int cursorType)
@@ -867,7 +850,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("initializeDisplay", "()I", "GetInitializeDisplayHandler")]
 		public override unsafe int InitializeDisplay ()
@@ -905,7 +887,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("displayData", "([B)I", "GetDisplayData_arrayBHandler")]
 		public override unsafe int DisplayData (byte[] data)
@@ -958,7 +939,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("setEncoding", "(Ljava/lang/String;)I", "GetSetEncoding_Ljava_lang_String_Handler")]
 		public override unsafe int SetEncoding (string charset)
@@ -999,7 +979,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("setCodePage", "(I)I", "GetSetCodePage_IHandler")]
 		public override unsafe int SetCodePage (int codePage)
@@ -1034,7 +1013,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("setInternationalCharacterset", "(I)I", "GetSetInternationalCharacterset_IHandler")]
 		public override unsafe int SetInternationalCharacterset (int characterset)
@@ -1069,7 +1047,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("displayCheck", "()I", "GetDisplayCheckHandler")]
 		public override unsafe int DisplayCheck ()
@@ -1106,7 +1083,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("setLog", "(ILjava/lang/String;I)V", "GetSetLog_ILjava_lang_String_IHandler")]
 		public override unsafe void SetLog (int mode, string path, int maxSize)
@@ -1157,7 +1133,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("writeData", "([B)I", "GetWriteData_arrayBHandler")]
 		public override unsafe int WriteData (byte[] data)
@@ -1213,7 +1188,6 @@ namespace Com.Quadetix.Sdk
 #pragma warning restore 0169
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Warning", "CA1630:Documentation text should contain 'see' element", Justification = "Generated code.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[Register ("readData", "(I[I)[B", "GetReadData_IarrayIHandler")]
 		public override unsafe byte[] ReadData (int timeout, int[] status)
