@@ -16,7 +16,7 @@ namespace Com.Quadetix.Sdk
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ESCPOSPrinter']"
 	[global::Android.Runtime.Register ("com/quadetix/sdk/ESCPOSPrinter", DoNotGenerateAcw=true)]
-	public class ESCPOSPrinter : global::Com.Quadetix.Cymefen.Display.EscPosPrinterBase {
+	public class ESCPOSPrinter : global::Com.Quadetix.Cymefen.Display.PrinterController {
 		/// <summary>
 		/// Raw JNI class handle for com/quadetix/sdk/ESCPOSPrinter, read from the shared _members
 		/// table. The value comes from the fixed JNI name given to _members, so it names this Java

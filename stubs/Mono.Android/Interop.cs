@@ -1,5 +1,7 @@
-// Stand-in for Java.Interop: no Java VM exists here.
+// Stand-in for Java.Interop: no Java VM exists here. Member calls and field access go to JavaSide
+// by "name.signature".
 using System;
+using Android.Runtime;
 
 namespace Java.Interop {
 
@@ -9,10 +11,38 @@ namespace Java.Interop {
 		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
+	/// <summary>A JNI argument: integral values and references in one slot, floating point in the other.</summary>
+	public struct JniArgumentValue {
+		readonly long i;
+		readonly double d;
+		public JniArgumentValue (bool value) { i = value ? 1 : 0; d = 0; }
+		public JniArgumentValue (sbyte value) { i = value; d = 0; }
+		public JniArgumentValue (char value) { i = value; d = 0; }
+		public JniArgumentValue (short value) { i = value; d = 0; }
+		public JniArgumentValue (int value) { i = value; d = 0; }
+		public JniArgumentValue (long value) { i = value; d = 0; }
+		public JniArgumentValue (float value) { i = 0; d = value; }
+		public JniArgumentValue (double value) { i = 0; d = value; }
+		public JniArgumentValue (IntPtr value) { i = value.ToInt64 (); d = 0; }
+		public JniArgumentValue (JniObjectReference value) { i = value.Handle.ToInt64 (); d = 0; }
+
+		internal object As (string type) => Decode (i, d, type);
+
+		internal static object Decode (long i, double d, string type) => type [0] switch {
+			'Z' => i != 0, 'B' => (sbyte) i, 'C' => (char) i, 'S' => (short) i, 'I' => (int) i, 'J' => i,
+			'F' => (float) d, 'D' => d, _ => new IntPtr (i),
+		};
+	}
+
+	public interface IJavaPeerable : IDisposable {
+		JniObjectReference PeerReference { get; }
+	}
+
 	public sealed class JniPeerType {
-		internal JniPeerType (string name) { Name = name; }
-		public string Name { get; }
-		public JniObjectReference PeerReference { get; internal set; }
+		readonly string name;
+		internal JniPeerType (string name) { this.name = name; }
+		public string Name => name;
+		public JniObjectReference PeerReference => new JniObjectReference (JavaSide.ClassHandle (name));
 	}
 
 	public class JniPeerMembers {
@@ -22,30 +52,93 @@ namespace Java.Interop {
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniPeerType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods (this);
+			InstanceFields = new JniInstanceFields ();
+			StaticMethods = new JniStaticMethods (this);
+			StaticFields = new JniStaticFields (this);
 		}
 		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniPeerType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }
+		public JniInstanceFields InstanceFields { get; }
+		public JniStaticMethods StaticMethods { get; }
+		public JniStaticFields StaticFields { get; }
+
+		static unsafe object Invoke (object target, string id, JniArgumentValue* parameters)
+		{
+			var (ptypes, rtype) = JavaSide.Parse (id.Substring (id.IndexOf ('.') + 1));
+			var args = new object [ptypes.Length];
+			for (int i = 0; i < args.Length; i++)
+				args [i] = JavaSide.FromJni (parameters [i].As (ptypes [i]), ptypes [i]);
+			return JavaSide.ToJni (JavaSide.Invoke (target, id, ptypes, rtype, args), rtype);
+		}
+
+		static JavaObject Self (IJavaPeerable self) => (JavaObject) JavaSide.Get (self.PeerReference.Handle);
+
+		// An abstract (interface) call is a virtual Java call: a managed implementation answers it.
+		static unsafe object Virtual (IJavaPeerable self, string id, JniArgumentValue* parameters)
+		{
+			int dot = id.IndexOf ('.');
+			var (ptypes, rtype) = JavaSide.Parse (id.Substring (dot + 1));
+			var args = new object [ptypes.Length];
+			for (int i = 0; i < args.Length; i++)
+				args [i] = JavaSide.FromJni (parameters [i].As (ptypes [i]), ptypes [i]);
+			return JavaSide.ToJni (JavaSide.Call (self.PeerReference.Handle, id.Substring (0, dot), id.Substring (dot + 1), args), rtype);
+		}
 
 		public sealed class JniInstanceMethods {
 			readonly JniPeerMembers members;
 			internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
 
-			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
-			{
-				return default;
-			}
+			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) =>
+				new JniObjectReference (JavaSide.NewObject (members.JniPeerTypeName).Handle);
 
-			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
-			{
-			}
+			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) =>
+				Invoke (Self (self), "<init>." + constructorSignature, parameters);
+
+			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Invoke (Self (self), encodedMember, parameters);
+			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Invoke (Self (self), encodedMember, parameters);
+			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Virtual (self, encodedMember, parameters);
+			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) Invoke (Self (self), encodedMember, parameters);
+			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Invoke (Self (self), encodedMember, parameters);
+			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (Self (self), encodedMember, parameters);
+			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (Self (self), encodedMember, parameters);
+			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Virtual (self, encodedMember, parameters);
+			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) Invoke (Self (self), encodedMember, parameters));
+			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) Invoke (Self (self), encodedMember, parameters));
 		}
-	}
 
-	public struct JniArgumentValue {
-	}
+		public sealed class JniInstanceFields {
+			static object Get (string encodedMember, IJavaPeerable self) => Self (self).Fields.TryGetValue (encodedMember, out var v) ? v : null;
+			static void Set (string encodedMember, IJavaPeerable self, object value) => Self (self).Fields [encodedMember] = value;
 
-	public interface IJavaPeerable {
+			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Get (encodedMember, self) is bool v && v;
+			public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => Get (encodedMember, self) is sbyte v ? v : (sbyte) 0;
+			public int GetInt32Value (string encodedMember, IJavaPeerable self) => Get (encodedMember, self) is int v ? v : 0;
+			public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get (encodedMember, self) is long v ? v : 0;
+			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference (JavaSide.NewRef (Get (encodedMember, self)));
+			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
+			public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) => Set (encodedMember, self, value);
+			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
+			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
+			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, JavaSide.Get (value.Handle));
+		}
+
+		public sealed class JniStaticMethods {
+			readonly JniPeerMembers members;
+			internal JniStaticMethods (JniPeerMembers members) { this.members = members; }
+			object Class => JavaSide.Class (members.JniPeerTypeName);
+
+			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Invoke (Class, encodedMember, parameters);
+			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) Invoke (Class, encodedMember, parameters));
+		}
+
+		public sealed class JniStaticFields {
+			readonly JniPeerMembers members;
+			internal JniStaticFields (JniPeerMembers members) { this.members = members; }
+
+			public JniObjectReference GetObjectValue (string encodedMember) =>
+				new JniObjectReference (JavaSide.NewRef (JavaSide.Statics (members.JniPeerTypeName).Fields.TryGetValue (encodedMember, out var v) ? v : null));
+		}
 	}
 }

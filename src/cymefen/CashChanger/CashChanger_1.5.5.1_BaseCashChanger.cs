@@ -145,7 +145,7 @@ public abstract class CashChangerDevice : global::Java.Lang.Object {
 	/// caching, so two reads may differ. Overriding this getter changes what managed callers see
 	/// and, through n_GetDepositAmount, what Java callers see.
 	/// </summary>
-	public virtual int DepositAmount {
+	public virtual unsafe int DepositAmount {
 		[global::Android.Runtime.Register ("getDepositAmount", "()I", "GetGetDepositAmountHandler")]
 		get {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("getDepositAmount.()I", this, null);
@@ -203,7 +203,7 @@ public abstract class CashChangerDevice : global::Java.Lang.Object {
 	/// Int status from Java getDepositStatus, passed through without decoding. What each value
 	/// means is defined on the Java side and is not checked here.
 	/// </summary>
-	public virtual int DepositStatus {
+	public virtual unsafe int DepositStatus {
 		[global::Android.Runtime.Register ("getDepositStatus", "()I", "GetGetDepositStatusHandler")]
 		get {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("getDepositStatus.()I", this, null);
@@ -228,7 +228,7 @@ public abstract class CashChangerDevice : global::Java.Lang.Object {
 	/// setter is a separate method that returns its own int result, so this is a read-only property
 	/// rather than a get/set pair.
 	/// </summary>
-	public virtual int DeviceFunction {
+	public virtual unsafe int DeviceFunction {
 		[global::Android.Runtime.Register ("getDeviceFunction", "()I", "GetGetDeviceFunctionHandler")]
 		get {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("getDeviceFunction.()I", this, null);
@@ -252,7 +252,7 @@ public abstract class CashChangerDevice : global::Java.Lang.Object {
 	/// One JNI call per read to getDeviceStatus, returning the raw int, so a caller that polls it
 	/// pays a JNI round trip each time.
 	/// </summary>
-	public virtual int DeviceStatus {
+	public virtual unsafe int DeviceStatus {
 		[global::Android.Runtime.Register ("getDeviceStatus", "()I", "GetGetDeviceStatusHandler")]
 		get {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("getDeviceStatus.()I", this, null);
@@ -276,7 +276,7 @@ public abstract class CashChangerDevice : global::Java.Lang.Object {
 	/// Another raw int, from getFullStatus. It is a distinct Java call from DeviceStatus and
 	/// DepositStatus, and nothing here derives one from another.
 	/// </summary>
-	public virtual int FullStatus {
+	public virtual unsafe int FullStatus {
 		[global::Android.Runtime.Register ("getFullStatus", "()I", "GetGetFullStatusHandler")]
 		get {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("getFullStatus.()I", this, null);
@@ -327,7 +327,7 @@ public abstract class CashChangerDevice : global::Java.Lang.Object {
 	/// another means a new cache field, handler, n_ method and Register attribute, all with
 	/// matching names.
 	/// </summary>
-	public virtual int PowerState {
+	public virtual unsafe int PowerState {
 		[global::Android.Runtime.Register ("getPowerState", "()I", "GetGetPowerStateHandler")]
 		get {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("getPowerState.()I", this, null);
@@ -351,7 +351,7 @@ public abstract class CashChangerDevice : global::Java.Lang.Object {
 	/// Int from getVersionCode. VersionName reads a separate Java method, and the two are not
 	/// combined or compared here.
 	/// </summary>
-	public virtual int VersionCode {
+	public virtual unsafe int VersionCode {
 		[global::Android.Runtime.Register ("getVersionCode", "()I", "GetGetVersionCodeHandler")]
 		get {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("getVersionCode.()I", this, null);

@@ -1,0 +1,27 @@
+/*
+ * Binds the Java class held in UsbTransport's Listener field; the binding only hands its objects on.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Quadetix.Cymefen.Usb {
+	[global::Android.Runtime.Register ("com/quadetix/cymefen/b/b/g", DoNotGenerateAcw=true)]
+	public class UsbCounter : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/quadetix/cymefen/b/b/g", typeof (UsbCounter));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected UsbCounter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
