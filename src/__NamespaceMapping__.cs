@@ -15,6 +15,7 @@ delegate void _JniMarshal_PPILI_V (IntPtr p0, IntPtr p1, int p2, IntPtr p3, int 
 delegate int _JniMarshal_PPIL_I (IntPtr p0, IntPtr p1, int p2, IntPtr p3);
 delegate IntPtr _JniMarshal_PPIL_L (IntPtr p0, IntPtr p1, int p2, IntPtr p3);
 delegate void _JniMarshal_PPIL_V (IntPtr p0, IntPtr p1, int p2, IntPtr p3);
+delegate void _JniMarshal_PPI_V (IntPtr p0, IntPtr p1, int p2);
 delegate int _JniMarshal_PPI_I (IntPtr p0, IntPtr p1, int p2);
 delegate IntPtr _JniMarshal_PPI_L (IntPtr p0, IntPtr p1, int p2);
 delegate int _JniMarshal_PPLIIIIII_I (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, int p7, int p8);

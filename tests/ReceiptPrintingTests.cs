@@ -8,14 +8,8 @@ using Xunit;
 namespace CalmeVo.Tests {
 
 	// Job 1: receipt printing through ESCPOSPrinter, with the stand-in playing the printer.
-	public class ReceiptPrintingTests {
+	public class ReceiptPrintingTests : JavaSideTest {
 		const string Printer = "com/quadetix/sdk/ESCPOSPrinter";
-
-		public ReceiptPrintingTests ()
-		{
-			JavaSide.Start ();
-			JavaSide.Reset ();
-		}
 
 		[Fact]
 		public void ConnectAndPrintReachJavaAndReturnTheDevicesAnswer ()
@@ -27,12 +21,48 @@ namespace CalmeVo.Tests {
 			Assert.Equal (0, printer.Connect (ESCPOSConst.CMP_PORT_WiFi, "127.0.0.1", 9100));
 			Assert.Equal (7, printer.PrintNormal ("Coffee\n"));
 
-			var calls = JavaSide.Log.Where (c => c.Target.Peer == printer).Select (c => c.ToString ()).ToArray ();
 			Assert.Equal (new [] {
 				Printer + ".<init>.()V()",
 				Printer + ".connect.(ILjava/lang/String;I)I(0, \"127.0.0.1\", 9100)",
 				Printer + ".printNormal.(Ljava/lang/String;)I(\"Coffee\n\")",
-			}, calls);
+			}, CallsOn (printer));
+		}
+
+		[Fact]
+		public void ReadDataCopiesTheStatusWrittenByJavaBackToTheCaller ()
+		{
+			JavaSide.Handle (Printer, "readData.(I[I)[B", c => {
+				((int []) c.Args [1]) [0] = ESCPOSConst.CMP_STS_PAPER_EMPTY;
+				return new byte [] { 0x10, 0x04 };
+			});
+			var status = new int [1];
+
+			var data = new ESCPOSPrinter ().ReadData (500, status);
+
+			Assert.Equal (new byte [] { 0x10, 0x04 }, data);
+			Assert.Equal (ESCPOSConst.CMP_STS_PAPER_EMPTY, status [0]);
+		}
+
+		[Fact]
+		public void NullArgumentsReachJavaAsNull ()
+		{
+			var printer = new ESCPOSPrinter ();
+
+			printer.PrintNormal (null);
+			printer.PrintData (null);
+			printer.SetContext (null);
+
+			Assert.All (JavaSide.Log.Skip (1), c => Assert.Null (c.Args [0]));
+		}
+
+		[Fact]
+		public void SetValuesAreReadBackFromJava ()
+		{
+			var printer = new ESCPOSPrinter ();
+
+			printer.SetMapMode (ESCPOSConst.CMP_MM_METRIC);
+
+			Assert.Equal (ESCPOSConst.CMP_MM_METRIC, printer.MapMode);
 		}
 	}
 }

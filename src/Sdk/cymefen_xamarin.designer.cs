@@ -251,6 +251,85 @@ namespace Com.Quadetix.Sdk {
 
 	}
 	
+	[global::Android.Runtime.Register ("com/quadetix/sdk/StatusUpdateListener", DoNotGenerateAcw=true)]
+	internal class IStatusUpdateListenerInvoker : global::Java.Lang.Object, global::Com.Quadetix.Sdk.IStatusUpdateListener {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/quadetix/sdk/StatusUpdateListener", typeof (IStatusUpdateListenerInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Quadetix.Sdk.IStatusUpdateListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Quadetix.Sdk.IStatusUpdateListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.quadetix.sdk.StatusUpdateListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IStatusUpdateListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_onStatusUpdateEvent_I;
+#pragma warning disable 0169
+		static Delegate GetOnStatusUpdateEvent_IHandler ()
+		{
+			if (cb_onStatusUpdateEvent_I == null)
+				cb_onStatusUpdateEvent_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_OnStatusUpdateEvent_I);
+			return cb_onStatusUpdateEvent_I;
+		}
+
+		static void n_OnStatusUpdateEvent_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.Quadetix.Sdk.IStatusUpdateListener __this = global::Java.Lang.Object.GetObject<global::Com.Quadetix.Sdk.IStatusUpdateListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnStatusUpdateEvent (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onStatusUpdateEvent_I;
+		public unsafe void OnStatusUpdateEvent (int p0)
+		{
+			if (id_onStatusUpdateEvent_I == IntPtr.Zero)
+				id_onStatusUpdateEvent_I = JNIEnv.GetMethodID (class_ref, "onStatusUpdateEvent", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onStatusUpdateEvent_I, __args);
+		}
+
+	}
+	
 	[global::Android.Runtime.Register ("com/quadetix/sdk/DataListener", DoNotGenerateAcw=true)]
 	internal class IDataListenerInvoker : global::Java.Lang.Object, global::Com.Quadetix.Sdk.IDataListener {
 

@@ -116,7 +116,7 @@ namespace Android.Runtime {
 				return null;
 			var source = (Array) JavaSide.Get (array_ptr);
 			Array result;
-			if (source is object [] objects && element_type != typeof (object)) {
+			if (source.GetType () == typeof (object []) && source is object [] objects && element_type != typeof (object)) {
 				result = Array.CreateInstance (element_type, objects.Length);
 				for (int i = 0; i < objects.Length; i++)
 					result.SetValue (Java.Lang.Object.GetObject (JavaSide.NewRef (objects [i]), JniHandleOwnership.TransferLocalRef, element_type), i);
