@@ -24,7 +24,7 @@ namespace CalmeVo.Tests {
 			Assert.Equal (new [] {
 				Printer + ".<init>.()V()",
 				Printer + ".connect.(ILjava/lang/String;I)I(0, \"127.0.0.1\", 9100)",
-				Printer + ".printNormal.(Ljava/lang/String;)I(\"Coffee\n\")",
+				Printer + ".printNormal.(Ljava/lang/String;)I(\"Coffee\\n\")",
 			}, CallsOn (printer));
 		}
 

@@ -30,7 +30,7 @@ namespace Android.Runtime {
 		public override string ToString () => $"{JavaClass}.{Method}({string.Join (", ", Args.Select (Show))})";
 		static string Show (object a) => a switch {
 			null => "null",
-			string s => "\"" + s + "\"",
+			string s => "\"" + s.Replace ("\n", "\\n") + "\"",
 			JavaObject o => o.JavaClass,
 			Array arr => "[" + string.Join (",", arr.Cast<object> ().Select (Show)) + "]",
 			_ => a.ToString (),
