@@ -18,6 +18,7 @@ namespace CalmeVo.Tests {
 			Assert.Equal (2, LineDisplayConst.CDP_VERTICALSCROLL);
 			Assert.Equal (1001, ScannerConst.CSC_E_CONNECTED);
 			Assert.Equal (2001, ScannerConst.CSC_SUE_POWER_ONLINE);
+			Assert.Equal (1305, CashChangerConst.CchEchanSeterror);
 			Assert.Equal (208, Inf.SdkVersionCode);
 			Assert.Equal ("2.08", Inf.SdkVersionName);
 		}
