@@ -8,29 +8,19 @@ namespace Java.Interop {
 	public struct JniObjectReference {
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
 		public IntPtr Handle { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
-	/// <summary>A JNI argument: integral values and references in one slot, floating point in the other.</summary>
+	/// <summary>A JNI argument: an integral value or a reference.</summary>
 	public struct JniArgumentValue {
 		readonly long i;
-		readonly double d;
-		public JniArgumentValue (bool value) { i = value ? 1 : 0; d = 0; }
-		public JniArgumentValue (sbyte value) { i = value; d = 0; }
-		public JniArgumentValue (char value) { i = value; d = 0; }
-		public JniArgumentValue (short value) { i = value; d = 0; }
-		public JniArgumentValue (int value) { i = value; d = 0; }
-		public JniArgumentValue (long value) { i = value; d = 0; }
-		public JniArgumentValue (float value) { i = 0; d = value; }
-		public JniArgumentValue (double value) { i = 0; d = value; }
-		public JniArgumentValue (IntPtr value) { i = value.ToInt64 (); d = 0; }
-		public JniArgumentValue (JniObjectReference value) { i = value.Handle.ToInt64 (); d = 0; }
+		public JniArgumentValue (bool value) { i = value ? 1 : 0; }
+		public JniArgumentValue (int value) { i = value; }
+		public JniArgumentValue (IntPtr value) { i = value.ToInt64 (); }
 
-		internal object As (string type) => Decode (i, d, type);
+		internal object As (string type) => Decode (i, type);
 
-		internal static object Decode (long i, double d, string type) => type [0] switch {
-			'Z' => i != 0, 'B' => (sbyte) i, 'C' => (char) i, 'S' => (short) i, 'I' => (int) i, 'J' => i,
-			'F' => (float) d, 'D' => d, _ => new IntPtr (i),
+		internal static object Decode (long i, string type) => type [0] switch {
+			'Z' => i != 0, 'B' => (sbyte) i, 'I' => (int) i, 'J' => i, _ => new IntPtr (i),
 		};
 	}
 
@@ -41,7 +31,6 @@ namespace Java.Interop {
 	public sealed class JniPeerType {
 		readonly string name;
 		internal JniPeerType (string name) { this.name = name; }
-		public string Name => name;
 		public JniObjectReference PeerReference => new JniObjectReference (JavaSide.ClassHandle (name));
 	}
 
@@ -118,7 +107,6 @@ namespace Java.Interop {
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get (encodedMember, self) is long v ? v : 0;
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference (JavaSide.NewRef (Get (encodedMember, self)));
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, JavaSide.Get (value.Handle));

@@ -207,7 +207,7 @@ namespace Android.Runtime {
 		}
 
 		static object Default (string rtype) => rtype [0] switch {
-			'I' => 0, 'Z' => false, 'B' => (sbyte) 0, 'J' => 0L, 'S' => (short) 0, 'C' => '\0', 'F' => 0f, 'D' => 0d, _ => null,
+			'I' => 0, 'Z' => false, 'B' => (sbyte) 0, 'J' => 0L, _ => null,
 		};
 
 		// Converts a JNI value (IntPtr handle or primitive) to the managed value the Java side works with.

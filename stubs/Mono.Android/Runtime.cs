@@ -21,7 +21,6 @@ namespace Android.Runtime {
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	public enum JniHandleOwnership {
@@ -36,23 +35,14 @@ namespace Android.Runtime {
 
 	public class XAPeerMembers : Java.Interop.JniPeerMembers {
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType) { }
 	}
 
-	/// <summary>A JNI argument: integral values and references in one slot, floating point in the other.</summary>
+	/// <summary>A JNI argument: an integral value or a reference.</summary>
 	public struct JValue {
-		internal long i;
-		internal double d;
-		public JValue (bool value) { i = value ? 1 : 0; d = 0; }
-		public JValue (sbyte value) { i = value; d = 0; }
-		public JValue (char value) { i = value; d = 0; }
-		public JValue (short value) { i = value; d = 0; }
-		public JValue (int value) { i = value; d = 0; }
-		public JValue (long value) { i = value; d = 0; }
-		public JValue (float value) { i = 0; d = value; }
-		public JValue (double value) { i = 0; d = value; }
-		public JValue (IntPtr value) { i = value.ToInt64 (); d = 0; }
-		internal object As (string type) => Java.Interop.JniArgumentValue.Decode (i, d, type);
+		readonly long i;
+		public JValue (int value) { i = value; }
+		public JValue (IntPtr value) { i = value.ToInt64 (); }
+		internal object As (string type) => Java.Interop.JniArgumentValue.Decode (i, type);
 	}
 
 	public static class JNINativeWrapper {
