@@ -36,6 +36,16 @@ namespace CalmeVo.Tests {
 		public override int PrintNormal (string data) => base.PrintNormal ("#" + data);
 	}
 
+	// An app's display and scanner that answer Java's displayText and logDE themselves.
+	class ReversingDisplay : LineDisplay {
+		public override int DisplayText (string data, bool reverseFlag) => reverseFlag ? data.Length : -data.Length;
+	}
+
+	class LoggingScanner : Scanner {
+		public byte [] Logged;
+		public override void LogDE (byte [] p0) { Logged = (byte []) p0.Clone (); p0 [0] = 0; }
+	}
+
 	public class DeviceTests : JavaSideTest {
 
 		static JavaObject Stored (Java.Lang.Object device, string property) => (JavaObject) JavaSide.GetObject (device.Handle).Properties [property];
@@ -189,6 +199,21 @@ namespace CalmeVo.Tests {
 				"com/quadetix/sdk/ESCPOSPrinter.printNormal.(Ljava/lang/String;)I(\"#Tea\")",
 				"com/quadetix/sdk/ESCPOSPrinter.cutPaper.(I)I(90)",
 			}, CallsOn (printer));
+		}
+
+		[Fact]
+		public void DisplayAndScannerSubclassesAnswerJavaThroughTheirBasesHandlers ()
+		{
+			var display = new ReversingDisplay ();
+			var scanner = new LoggingScanner ();
+			var data = new byte [] { 7, 8 };
+
+			Assert.Equal (2, JavaSide.Call (display.Handle, "displayText", "(Ljava/lang/String;Z)I", "Hi", true));
+			Assert.Equal (-2, JavaSide.Call (display.Handle, "displayText", "(Ljava/lang/String;Z)I", "Hi", false));
+			JavaSide.Call (scanner.Handle, "logDE", "([B)V", data);
+
+			Assert.Equal (new byte [] { 7, 8 }, scanner.Logged);
+			Assert.Equal (new byte [] { 0, 8 }, data);
 		}
 
 		[Fact]
