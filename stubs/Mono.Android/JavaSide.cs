@@ -40,6 +40,7 @@ namespace Android.Runtime {
 	sealed class JavaClass {
 		public JavaClass (string name) { Name = name; }
 		public string Name { get; }
+		public IntPtr Handle;
 		public JavaObject Statics;
 	}
 
@@ -103,10 +104,9 @@ namespace Android.Runtime {
 		{
 			var obj = (JavaObject) Get (target);
 			var (ptypes, rtype) = Parse (signature);
-			var handler = obj.Peer == null ? null : FindManaged (obj.Peer.GetType (), name, signature);
-			if (handler == null)
+			var d = obj.Peer == null ? null : FindManaged (obj.Peer.GetType (), name, signature);
+			if (d == null)
 				return Invoke (obj, name + "." + signature, ptypes, rtype, args);
-			var d = handler;
 			var ps = d.Method.GetParameters ();
 			var jargs = new object [ps.Length];
 			var locals = new List<IntPtr> ();
@@ -134,7 +134,7 @@ namespace Android.Runtime {
 		{
 			foreach (var t in Hierarchy (peerType)) {
 				foreach (var m in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
-					var reg = m.GetCustomAttribute<RegisterAttribute> (false) ?? PropertyOf (m)?.GetCustomAttribute<RegisterAttribute> (false);
+					var reg = m.GetCustomAttribute<RegisterAttribute> (false);
 					if (reg == null || reg.Name != name || reg.Signature != signature || string.IsNullOrEmpty (reg.Connector))
 						continue;
 					if (!ImplementedInManagedCode (peerType, t, m))
@@ -152,10 +152,6 @@ namespace Android.Runtime {
 			foreach (var i in t.GetInterfaces ())
 				yield return i;
 		}
-
-		static PropertyInfo PropertyOf (MethodInfo m) =>
-			m.DeclaringType.GetProperties (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-				.FirstOrDefault (p => p.GetMethod == m || p.SetMethod == m);
 
 		static bool IsBound (Type t) => t.GetCustomAttribute<RegisterAttribute> (false) != null;
 
@@ -283,7 +279,8 @@ namespace Android.Runtime {
 
 		internal static void Delete (IntPtr handle)
 		{
-			if (table.TryGetValue (handle, out var v) && !(v is JavaObject o && o.Handle == handle) && !(v is JavaClass))
+			// An object's and a class's own handles stay, as the runtime's global references do.
+			if (table.TryGetValue (handle, out var v) && !(v is JavaObject o && o.Handle == handle) && !(v is JavaClass c && c.Handle == handle))
 				table.Remove (handle);
 		}
 
@@ -291,19 +288,13 @@ namespace Android.Runtime {
 		{
 			if (!classes.TryGetValue (name, out var c)) {
 				classes [name] = c = new JavaClass (name);
+				c.Handle = Add (c);
 				c.Statics = new JavaObject (name);
 			}
 			return c;
 		}
 
-		internal static IntPtr ClassHandle (string name)
-		{
-			var c = Class (name);
-			foreach (var kv in table)
-				if (kv.Value == c)
-					return kv.Key;
-			return Add (c);
-		}
+		internal static IntPtr ClassHandle (string name) => Class (name).Handle;
 
 		internal static JavaObject Statics (string javaClass) => Class (javaClass).Statics;
 
