@@ -10,16 +10,14 @@ namespace Java.Interop {
 		public IntPtr Handle { get; }
 	}
 
-	/// <summary>A JNI argument: an integral value or a reference.</summary>
+	/// <summary>A JNI argument: an integral value or a reference. JValue has the same layout.</summary>
 	public struct JniArgumentValue {
 		readonly long i;
 		public JniArgumentValue (bool value) { i = value ? 1 : 0; }
 		public JniArgumentValue (int value) { i = value; }
 		public JniArgumentValue (IntPtr value) { i = value.ToInt64 (); }
 
-		internal object As (string type) => Decode (i, type);
-
-		internal static object Decode (long i, string type) => type [0] switch {
+		internal object As (string type) => type [0] switch {
 			'Z' => i != 0, 'B' => (sbyte) i, 'I' => (int) i, 'J' => i, _ => new IntPtr (i),
 		};
 	}
@@ -56,10 +54,7 @@ namespace Java.Interop {
 		static unsafe object Invoke (object target, string id, JniArgumentValue* parameters)
 		{
 			var (ptypes, rtype) = JavaSide.Parse (id.Substring (id.IndexOf ('.') + 1));
-			var args = new object [ptypes.Length];
-			for (int i = 0; i < args.Length; i++)
-				args [i] = JavaSide.FromJni (parameters [i].As (ptypes [i]), ptypes [i]);
-			return JavaSide.ToJni (JavaSide.Invoke (target, id, ptypes, rtype, args), rtype);
+			return JavaSide.ToJni (JavaSide.Invoke (target, id, ptypes, rtype, JavaSide.Args (ptypes, parameters)), rtype);
 		}
 
 		static JavaObject Self (IJavaPeerable self) => (JavaObject) JavaSide.Get (self.PeerReference.Handle);
@@ -68,11 +63,7 @@ namespace Java.Interop {
 		static unsafe object Virtual (IJavaPeerable self, string id, JniArgumentValue* parameters)
 		{
 			int dot = id.IndexOf ('.');
-			var (ptypes, rtype) = JavaSide.Parse (id.Substring (dot + 1));
-			var args = new object [ptypes.Length];
-			for (int i = 0; i < args.Length; i++)
-				args [i] = JavaSide.FromJni (parameters [i].As (ptypes [i]), ptypes [i]);
-			return JavaSide.ToJni (JavaSide.Call (self.PeerReference.Handle, id.Substring (0, dot), id.Substring (dot + 1), args), rtype);
+			return JavaSide.CallJni (self.PeerReference.Handle, id.Substring (0, dot), id.Substring (dot + 1), parameters);
 		}
 
 		public sealed class JniInstanceMethods {
@@ -105,7 +96,7 @@ namespace Java.Interop {
 			public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => Get (encodedMember, self) is sbyte v ? v : (sbyte) 0;
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => Get (encodedMember, self) is int v ? v : 0;
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get (encodedMember, self) is long v ? v : 0;
-			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference (JavaSide.NewRef (Get (encodedMember, self)));
+			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference (JavaSide.Add (Get (encodedMember, self)));
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
@@ -126,7 +117,7 @@ namespace Java.Interop {
 			internal JniStaticFields (JniPeerMembers members) { this.members = members; }
 
 			public JniObjectReference GetObjectValue (string encodedMember) =>
-				new JniObjectReference (JavaSide.NewRef (JavaSide.Statics (members.JniPeerTypeName).Fields.TryGetValue (encodedMember, out var v) ? v : null));
+				new JniObjectReference (JavaSide.Add (JavaSide.Statics (members.JniPeerTypeName).Fields.TryGetValue (encodedMember, out var v) ? v : null));
 		}
 	}
 }

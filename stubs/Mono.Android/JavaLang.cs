@@ -29,8 +29,7 @@ namespace Java.Lang {
 		{
 			// The peer keeps the object's own handle, as the runtime keeps a global reference.
 			if (value != IntPtr.Zero && JavaSide.Get (value) is JavaObject o) {
-				if (transfer != JniHandleOwnership.DoNotTransfer)
-					JavaSide.Delete (value);
+				JavaSide.Release (value, transfer);
 				value = o.Handle;
 				if (o.Peer == null)
 					o.Peer = this;
@@ -62,8 +61,7 @@ namespace Java.Lang {
 			if (handle == IntPtr.Zero)
 				return null;
 			if (JavaSide.Get (handle) is JavaObject o && o.Peer != null) {
-				if (transfer != JniHandleOwnership.DoNotTransfer)
-					JavaSide.Delete (handle);
+				JavaSide.Release (handle, transfer);
 				return o.Peer;
 			}
 			var bound = JavaSide.BoundType (JavaSide.ClassName (handle));

@@ -100,10 +100,20 @@ namespace Android.Runtime {
 		/// overrides the member, the member's connector is resolved and the returned delegate invoked,
 		/// as the Android runtime does; otherwise the call goes to the Java side.
 		/// </summary>
-		public static object Call (IntPtr target, string name, string signature, params object [] args)
+		public static object Call (IntPtr target, string name, string signature, params object [] args) =>
+			Call (target, name, signature, Parse (signature), args);
+
+		// A virtual call whose arguments and result are JNI values.
+		internal static unsafe object CallJni (IntPtr target, string name, string signature, Java.Interop.JniArgumentValue* parameters)
+		{
+			var types = Parse (signature);
+			return ToJni (Call (target, name, signature, types, Args (types.parameters, parameters)), types.result);
+		}
+
+		static object Call (IntPtr target, string name, string signature, (string [] parameters, string result) types, object [] args)
 		{
 			var obj = (JavaObject) Get (target);
-			var (ptypes, rtype) = Parse (signature);
+			var (ptypes, rtype) = types;
 			var d = obj.Peer == null ? null : FindManaged (obj.Peer.GetType (), name, signature);
 			if (d == null)
 				return Invoke (obj, name + "." + signature, ptypes, rtype, args);
@@ -111,7 +121,7 @@ namespace Android.Runtime {
 			var jargs = new object [ps.Length];
 			var locals = new List<IntPtr> ();
 			jargs [0] = IntPtr.Zero;
-			jargs [1] = NewRef (obj);
+			jargs [1] = Add (obj);
 			locals.Add ((IntPtr) jargs [1]);
 			for (int i = 0; i < args.Length; i++) {
 				var v = ToJni (args [i], ptypes [i]);
@@ -206,6 +216,15 @@ namespace Android.Runtime {
 			'I' => 0, 'Z' => false, 'B' => (sbyte) 0, 'J' => 0L, _ => null,
 		};
 
+		// The managed values of JNI arguments of the given types.
+		internal static unsafe object [] Args (string [] types, Java.Interop.JniArgumentValue* parameters)
+		{
+			var args = new object [types.Length];
+			for (int i = 0; i < args.Length; i++)
+				args [i] = FromJni (parameters [i].As (types [i]), types [i]);
+			return args;
+		}
+
 		// Converts a JNI value (IntPtr handle or primitive) to the managed value the Java side works with.
 		internal static object FromJni (object v, string type, bool deleteLocal = false)
 		{
@@ -227,11 +246,11 @@ namespace Android.Runtime {
 				return value ?? Default (type);
 			switch (value) {
 			case null: return IntPtr.Zero;
-			case Java.Lang.Object peer: return NewRef (Get (peer.Handle));
-			case IntPtr h: return NewRef (Get (h));
-			case Array a when type == "[Ljava/lang/String;" || type.StartsWith ("[[") || !type.StartsWith ("[L"): return NewRef (a);
-			case Array a: return NewRef (a.Cast<object> ().Select (e => e is Java.Lang.Object p ? Get (p.Handle) : e).ToArray ());
-			default: return NewRef (value);
+			case Java.Lang.Object peer: return NewRef (peer.Handle);
+			case IntPtr h: return NewRef (h);
+			case Array a when type == "[Ljava/lang/String;" || type.StartsWith ("[[") || !type.StartsWith ("[L"): return Add (a);
+			case Array a: return Add (a.Cast<object> ().Select (e => e is Java.Lang.Object p ? Get (p.Handle) : e).ToArray ());
+			default: return Add (value);
 			}
 		}
 
@@ -266,7 +285,8 @@ namespace Android.Runtime {
 			return h;
 		}
 
-		internal static IntPtr NewRef (object value) => Add (value);
+		// A new reference to what a handle refers to.
+		internal static IntPtr NewRef (IntPtr handle) => Add (Get (handle));
 
 		internal static object Get (IntPtr handle)
 		{
@@ -282,6 +302,13 @@ namespace Android.Runtime {
 			// An object's and a class's own handles stay, as the runtime's global references do.
 			if (table.TryGetValue (handle, out var v) && !(v is JavaObject o && o.Handle == handle) && !(v is JavaClass c && c.Handle == handle))
 				table.Remove (handle);
+		}
+
+		// Frees a reference whose ownership was handed over.
+		internal static void Release (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (transfer != JniHandleOwnership.DoNotTransfer)
+				Delete (handle);
 		}
 
 		internal static JavaClass Class (string name)

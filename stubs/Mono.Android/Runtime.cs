@@ -37,12 +37,11 @@ namespace Android.Runtime {
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
 	}
 
-	/// <summary>A JNI argument: an integral value or a reference.</summary>
+	/// <summary>A JNI argument: an integral value or a reference, laid out as JniArgumentValue.</summary>
 	public struct JValue {
 		readonly long i;
 		public JValue (int value) { i = value; }
 		public JValue (IntPtr value) { i = value.ToInt64 (); }
-		internal object As (string type) => Java.Interop.JniArgumentValue.Decode (i, type);
 	}
 
 	public static class JNINativeWrapper {
@@ -87,7 +86,7 @@ namespace Android.Runtime {
 		public static string GetString (IntPtr value, JniHandleOwnership transfer)
 		{
 			var s = (string) JavaSide.Get (value);
-			Release (value, transfer);
+			JavaSide.Release (value, transfer);
 			return s;
 		}
 
@@ -109,13 +108,13 @@ namespace Android.Runtime {
 			if (source.GetType () == typeof (object []) && source is object [] objects && element_type != typeof (object)) {
 				result = Array.CreateInstance (element_type, objects.Length);
 				for (int i = 0; i < objects.Length; i++)
-					result.SetValue (Java.Lang.Object.GetObject (JavaSide.NewRef (objects [i]), JniHandleOwnership.TransferLocalRef, element_type), i);
+					result.SetValue (Java.Lang.Object.GetObject (JavaSide.Add (objects [i]), JniHandleOwnership.TransferLocalRef, element_type), i);
 			} else {
 				result = Array.CreateInstance (element_type, source.Length);
 				for (int i = 0; i < source.Length; i++)
 					result.SetValue (Element (source.GetValue (i)), i);
 			}
-			Release (array_ptr, transfer);
+			JavaSide.Release (array_ptr, transfer);
 			return result;
 		}
 
@@ -143,17 +142,11 @@ namespace Android.Runtime {
 
 		static object Element (object e) => e is Array inner ? Copy (inner) : e;
 
-		static void Release (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (transfer != JniHandleOwnership.DoNotTransfer)
-				JavaSide.Delete (handle);
-		}
-
 		public static void DeleteLocalRef (IntPtr jobject) => JavaSide.Delete (jobject);
 		public static void DeleteGlobalRef (IntPtr jobject) => JavaSide.Delete (jobject);
-		public static IntPtr NewGlobalRef (IntPtr jobject) => JavaSide.NewRef (JavaSide.Get (jobject));
+		public static IntPtr NewGlobalRef (IntPtr jobject) => JavaSide.NewRef (jobject);
 
-		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : JavaSide.NewRef (JavaSide.Get (value.Handle));
+		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : JavaSide.NewRef (value.Handle);
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => JavaSide.ClassHandle (JavaSide.ClassName (jobject));
 
@@ -173,20 +166,12 @@ namespace Android.Runtime {
 		static unsafe object Call (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
 			var m = (JavaMember) JavaSide.Get (jmethod);
-			var (ptypes, _) = JavaSide.Parse (m.Signature);
-			var args = new object [ptypes.Length];
-			for (int i = 0; i < args.Length; i++)
-				args [i] = JavaSide.FromJni (parms [i].As (ptypes [i]), ptypes [i]);
-			return JavaSide.Call (jobject, m.Name, m.Signature, args);
+			return JavaSide.CallJni (jobject, m.Name, m.Signature, (Java.Interop.JniArgumentValue*) parms);
 		}
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
 
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			var m = (JavaMember) JavaSide.Get (jmethod);
-			return (IntPtr) JavaSide.ToJni (Call (jobject, jmethod, parms), JavaSide.Parse (m.Signature).result);
-		}
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) Call (jobject, jmethod, parms);
 
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => CallObjectMethod (jobject, jmethod, null);
 
@@ -200,7 +185,7 @@ namespace Android.Runtime {
 		static void Store (IntPtr jobject, IntPtr jfieldID, object value) =>
 			((JavaObject) JavaSide.Get (jobject)).Fields [((JavaMember) JavaSide.Get (jfieldID)).Id] = value;
 
-		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => JavaSide.NewRef (Field (jobject, jfieldID));
+		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => JavaSide.Add (Field (jobject, jfieldID));
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => Field (jobject, jfieldID) is int v ? v : 0;
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => Field (jobject, jfieldID) is bool v && v;
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => Store (jobject, jfieldID, val);
@@ -224,10 +209,8 @@ namespace Android.Runtime {
 				return null;
 			var list = JavaSide.Get (handle) as JavaObject;
 			var items = list != null && list.Fields.TryGetValue ("elements", out var e) ? (List<object>) e : new List<object> ();
-			var result = new ArrayList (items);
-			if (transfer != JniHandleOwnership.DoNotTransfer)
-				JavaSide.Delete (handle);
-			return result;
+			JavaSide.Release (handle, transfer);
+			return new ArrayList (items);
 		}
 
 		public static IntPtr ToLocalJniHandle (IList value)
@@ -246,14 +229,11 @@ namespace Android.Runtime {
 		internal System.IO.Stream BaseStream { get; }
 
 		public static IntPtr ToLocalJniHandle (System.IO.Stream value) =>
-			value == null ? IntPtr.Zero : JavaSide.NewRef (JavaSide.Get (new OutputStreamAdapter (value).Handle));
+			value == null ? IntPtr.Zero : JavaSide.NewRef (new OutputStreamAdapter (value).Handle);
 	}
 
 	public class InputStreamAdapter : OutputStreamAdapter {
 		InputStreamAdapter (System.IO.Stream stream) : base (stream) { }
-
-		public static new IntPtr ToLocalJniHandle (System.IO.Stream value) =>
-			value == null ? IntPtr.Zero : JavaSide.NewRef (JavaSide.Get (new InputStreamAdapter (value).Handle));
 	}
 
 	/// <summary>A java.io stream object seen as a managed Stream: reads and writes go to the Java side.</summary>
@@ -266,8 +246,7 @@ namespace Android.Runtime {
 			if (handle == IntPtr.Zero)
 				return null;
 			var o = (JavaObject) JavaSide.Get (handle);
-			if (transfer != JniHandleOwnership.DoNotTransfer)
-				JavaSide.Delete (handle);
+			JavaSide.Release (handle, transfer);
 			return o.Peer is OutputStreamAdapter a ? a.BaseStream : new InputStreamInvoker (o);
 		}
 
