@@ -86,12 +86,13 @@ namespace CalmeVo.Tests {
 			var written = JavaSide.Call (usb.Handle, "d", "([BI)I", new byte [] { 1, 2, 3 }, 2);
 			usb.Timeout = 500;
 			usb.Name = "usb-1";
+			usb.Status = 5;
 			var fromJava = Wrap<UsbTransport> ("com/quadetix/cymefen/b/b/a");
 
 			Assert.Equal ((1, (byte) 0x12), (read, buffer [0]));
 			Assert.Equal (2, written);
 			Assert.Equal (new byte [] { 1, 2 }, usb.Written);
-			Assert.Equal ((500, "usb-1"), (usb.Timeout, usb.Name));
+			Assert.Equal ((500, "usb-1", (sbyte) 5), (usb.Timeout, usb.Name, usb.Status));
 			Assert.Equal (3, fromJava.WriteChunk (new byte [] { 9 }, 3));
 			Assert.Equal ("com/quadetix/cymefen/b/b/a.d.([BI)I([9], 3)", JavaSide.Log.Last ().ToString ());
 		}

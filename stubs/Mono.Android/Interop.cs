@@ -98,6 +98,7 @@ namespace Java.Interop {
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get (encodedMember, self) is long v ? v : 0;
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference (JavaSide.Add (Get (encodedMember, self)));
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
+			public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, JavaSide.Get (value.Handle));
