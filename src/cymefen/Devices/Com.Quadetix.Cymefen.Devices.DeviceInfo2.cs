@@ -43,18 +43,18 @@ namespace Com.Quadetix.Cymefen.Devices
             {
                 // NewString makes a new Java string and returns a local reference that this setter
                 // owns until the finally block runs.
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
                     // The Java field keeps its own reference to the string, so the local reference
                     // can be dropped right after this call.
-                    _members.InstanceFields.SetValue("gS.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("gS.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
                     // This runs in finally so the local reference is freed even if SetValue
                     // throws.
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -71,14 +71,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("gT.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("gT.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -96,14 +96,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("gU.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("gU.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -121,14 +121,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("gX.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("gX.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -145,14 +145,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("ha.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("ha.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -169,14 +169,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("ho.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("ho.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -194,14 +194,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("hp.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("hp.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -218,14 +218,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("hq.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("hq.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }

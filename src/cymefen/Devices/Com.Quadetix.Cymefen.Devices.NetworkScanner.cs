@@ -113,7 +113,6 @@ namespace Com.Quadetix.Cymefen.Devices
         [global::Android.Runtime.Register("a", "(Ljava/net/NetworkInterface;)[Ljava/lang/String;", "")]
         public unsafe static string[] GetInterfaceAddresses(Java.Net.NetworkInterface p0)
         {
-            string[] result;
             try
             {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
@@ -121,13 +120,12 @@ namespace Com.Quadetix.Cymefen.Devices
                 JniObjectReference jniObjectReference = NetworkScanner._members.StaticMethods.InvokeObjectMethod("a.(Ljava/net/NetworkInterface;)[Ljava/lang/String;", ptr);
                 // GetArray copies the Java String[] into a new managed string[]. Under
                 // TransferLocalRef it also frees the array's local reference.
-                result = (string[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(string));
+                return (string[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(string));
             }
             finally
             {
                 GC.KeepAlive(p0);
             }
-            return result;
         }
 
         [global::Android.Runtime.Register("aD", "()I", "")]
@@ -164,14 +162,13 @@ namespace Com.Quadetix.Cymefen.Devices
         {
             // NewArray copies the managed ints into a new Java int[], whose local reference is
             // freed in finally.
-            IntPtr value = JNIEnv.NewArray(p0);
-            string[] result;
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(value);
+                ptr[0] = new JniArgumentValue(native_p0);
                 JniObjectReference jniObjectReference = NetworkScanner._members.InstanceMethods.InvokeNonvirtualObjectMethod("d.([I)[Ljava/lang/String;", this, ptr);
-                result = (string[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(string));
+                return (string[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(string));
             }
             finally
             {
@@ -180,12 +177,11 @@ namespace Com.Quadetix.Cymefen.Devices
                 // changes to {1, 5} leaves p0 holding {1, 5} after the call.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(value, p0);
-                    JNIEnv.DeleteLocalRef(value);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
-            return result;
         }
 
         /// <summary>

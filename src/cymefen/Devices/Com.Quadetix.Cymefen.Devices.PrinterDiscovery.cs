@@ -106,16 +106,15 @@ namespace Com.Quadetix.Cymefen.Devices
         {
             // Copies p2 into a new Java int[] for the call, and its local reference is freed in
             // finally.
-            IntPtr value = JNIEnv.NewArray(p2);
-            string[] result;
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
                 ptr[0] = new JniArgumentValue(p0);
                 ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(value);
+                ptr[2] = new JniArgumentValue(native_p2);
                 JniObjectReference jniObjectReference = PrinterDiscovery._members.InstanceMethods.InvokeNonvirtualObjectMethod("searchESCPOSPrinter.(II[I)[Ljava/lang/String;", this, ptr);
-                result = (string[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(string));
+                return (string[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(string));
             }
             finally
             {
@@ -124,12 +123,11 @@ namespace Com.Quadetix.Cymefen.Devices
                 // {3, 0} reads as {3, 0} afterwards.
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(value, p2);
-                    JNIEnv.DeleteLocalRef(value);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
                 GC.KeepAlive(p2);
             }
-            return result;
         }
 
         /// <summary>
@@ -139,12 +137,11 @@ namespace Com.Quadetix.Cymefen.Devices
         [global::Android.Runtime.Register("setContext", "(Landroid/content/Context;)I", "")]
         public unsafe int SetContext(Android.Content.Context p0)
         {
-            int result;
             try
             {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
                 ptr[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-                result = PrinterDiscovery._members.InstanceMethods.InvokeNonvirtualInt32Method("setContext.(Landroid/content/Context;)I", this, ptr);
+                return PrinterDiscovery._members.InstanceMethods.InvokeNonvirtualInt32Method("setContext.(Landroid/content/Context;)I", this, ptr);
             }
             finally
             {
@@ -152,7 +149,6 @@ namespace Com.Quadetix.Cymefen.Devices
                 // handle stays valid.
                 GC.KeepAlive(p0);
             }
-            return result;
         }
 
         /// <summary>

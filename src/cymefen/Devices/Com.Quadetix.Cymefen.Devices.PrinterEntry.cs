@@ -38,17 +38,17 @@ namespace Com.Quadetix.Cymefen.Devices
             set
             {
                 // The new Java string's local reference is owned here until the finally block.
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
                     // The Java field keeps its own reference, so the local one can be freed right
                     // after.
-                    _members.InstanceFields.SetValue("gS.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("gS.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
                     // This runs in finally so the reference is freed even if SetValue throws.
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -66,14 +66,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("gT.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("gT.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -92,14 +92,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("gU.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("gU.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -116,14 +116,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("hN.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("hN.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -140,14 +140,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("hO.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("hO.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -164,14 +164,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("hP.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("hP.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -189,14 +189,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("hQ.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("hQ.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -213,14 +213,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("hR.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("hR.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -321,14 +321,14 @@ namespace Com.Quadetix.Cymefen.Devices
             }
             set
             {
-                IntPtr intPtr = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("ha.Ljava/lang/String;", (IJavaPeerable)this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("ha.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
