@@ -18,95 +18,95 @@ namespace Com.Quadetix.Sdk
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_AREA_ALL']"
         [Register ("CDP_AREA_ALL")]
-        public const int CDP_AREA_ALL = (int) (0);
+        public const int CDP_AREA_ALL = 0;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_AREA_CURSORLINE']"
         [Register ("CDP_AREA_CURSORLINE")]
-        public const int CDP_AREA_CURSORLINE = (int) (1);
+        public const int CDP_AREA_CURSORLINE = 1;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_E_BT_DISABLE']"
         [Register ("CDP_E_BT_DISABLE")]
-        public const int CDP_E_BT_DISABLE = (int) (1007);
+        public const int CDP_E_BT_DISABLE = 1007;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_E_BT_NODEVICE']"
         [Register ("CDP_E_BT_NODEVICE")]
-        public const int CDP_E_BT_NODEVICE = (int) (1008);
+        public const int CDP_E_BT_NODEVICE = 1008;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_E_CONNECTED']"
         [Register ("CDP_E_CONNECTED")]
-        public const int CDP_E_CONNECTED = (int) (1001);
+        public const int CDP_E_CONNECTED = 1001;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_E_CONNECT_NOTFOUND']"
         [Register ("CDP_E_CONNECT_NOTFOUND")]
-        public const int CDP_E_CONNECT_NOTFOUND = (int) (1004);
+        public const int CDP_E_CONNECT_NOTFOUND = 1004;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_E_CONNECT_OFFLINE']"
         [Register ("CDP_E_CONNECT_OFFLINE")]
-        public const int CDP_E_CONNECT_OFFLINE = (int) (1005);
+        public const int CDP_E_CONNECT_OFFLINE = 1005;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_E_DISCONNECT']"
         [Register ("CDP_E_DISCONNECT")]
-        public const int CDP_E_DISCONNECT = (int) (1002);
+        public const int CDP_E_DISCONNECT = 1002;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_E_FAILURE']"
         [Register ("CDP_E_FAILURE")]
-        public const int CDP_E_FAILURE = (int) (1104);
+        public const int CDP_E_FAILURE = 1104;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_E_ILLEGAL']"
         [Register ("CDP_E_ILLEGAL")]
-        public const int CDP_E_ILLEGAL = (int) (1101);
+        public const int CDP_E_ILLEGAL = 1101;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_E_NOCONTEXT']"
         [Register ("CDP_E_NOCONTEXT")]
-        public const int CDP_E_NOCONTEXT = (int) (1006);
+        public const int CDP_E_NOCONTEXT = 1006;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_E_NOTCONNECT']"
         [Register ("CDP_E_NOTCONNECT")]
-        public const int CDP_E_NOTCONNECT = (int) (1003);
+        public const int CDP_E_NOTCONNECT = 1003;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_E_OFFLINE']"
         [Register ("CDP_E_OFFLINE")]
-        public const int CDP_E_OFFLINE = (int) (1102);
+        public const int CDP_E_OFFLINE = 1102;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_HORIZONTALSCROLL']"
         [Register ("CDP_HORIZONTALSCROLL")]
-        public const int CDP_HORIZONTALSCROLL = (int) (3);
+        public const int CDP_HORIZONTALSCROLL = 3;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_OVERWRITE']"
         [Register ("CDP_OVERWRITE")]
-        public const int CDP_OVERWRITE = (int) (1);
+        public const int CDP_OVERWRITE = 1;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_PORT_Bluetooth']"
         [Register ("CDP_PORT_Bluetooth")]
-        public const int CDP_PORT_Bluetooth = (int) (1);
+        public const int CDP_PORT_Bluetooth = 1;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_PORT_Bluetooth_Insecure']"
         [Register ("CDP_PORT_Bluetooth_Insecure")]
-        public const int CDP_PORT_Bluetooth_Insecure = (int) (2);
+        public const int CDP_PORT_Bluetooth_Insecure = 2;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_PORT_USB']"
         [Register ("CDP_PORT_USB")]
-        public const int CDP_PORT_USB = (int) (3);
+        public const int CDP_PORT_USB = 3;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_PORT_WiFi']"
         [Register ("CDP_PORT_WiFi")]
-        public const int CDP_PORT_WiFi = (int) (0);
+        public const int CDP_PORT_WiFi = 0;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_SUCCESS']"
         [Register ("CDP_SUCCESS")]
-        public const int CDP_SUCCESS = (int) (0);
+        public const int CDP_SUCCESS = 0;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_TYPE_NONE']"
         [Register ("CDP_TYPE_NONE")]
-        public const int CDP_TYPE_NONE = (int) (0);
+        public const int CDP_TYPE_NONE = 0;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_TYPE_UNDERLINE']"
         [Register ("CDP_TYPE_UNDERLINE")]
-        public const int CDP_TYPE_UNDERLINE = (int) (1);
+        public const int CDP_TYPE_UNDERLINE = 1;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='LineDisplayConst']/field[@name='CDP_VERTICALSCROLL']"
         [Register ("CDP_VERTICALSCROLL")]
-        public const int CDP_VERTICALSCROLL = (int) (2);
+        public const int CDP_VERTICALSCROLL = 2;
         
         /// <summary>
         /// Internal with an empty body, so only this assembly can derive from the class, and

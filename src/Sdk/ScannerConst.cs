@@ -18,75 +18,75 @@ namespace Com.Quadetix.Sdk
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_E_BT_DISABLE']"
         [Register ("CSC_E_BT_DISABLE")]
-        public const int CSC_E_BT_DISABLE = (int) (1007);
+        public const int CSC_E_BT_DISABLE = 1007;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_E_BT_NODEVICE']"
         [Register ("CSC_E_BT_NODEVICE")]
-        public const int CSC_E_BT_NODEVICE = (int) (1008);
+        public const int CSC_E_BT_NODEVICE = 1008;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_E_CONNECTED']"
         [Register ("CSC_E_CONNECTED")]
-        public const int CSC_E_CONNECTED = (int) (1001);
+        public const int CSC_E_CONNECTED = 1001;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_E_CONNECT_NOTFOUND']"
         [Register ("CSC_E_CONNECT_NOTFOUND")]
-        public const int CSC_E_CONNECT_NOTFOUND = (int) (1004);
+        public const int CSC_E_CONNECT_NOTFOUND = 1004;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_E_CONNECT_OFFLINE']"
         [Register ("CSC_E_CONNECT_OFFLINE")]
-        public const int CSC_E_CONNECT_OFFLINE = (int) (1005);
+        public const int CSC_E_CONNECT_OFFLINE = 1005;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_E_DISCONNECT']"
         [Register ("CSC_E_DISCONNECT")]
-        public const int CSC_E_DISCONNECT = (int) (1002);
+        public const int CSC_E_DISCONNECT = 1002;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_E_FAILURE']"
         [Register ("CSC_E_FAILURE")]
-        public const int CSC_E_FAILURE = (int) (1104);
+        public const int CSC_E_FAILURE = 1104;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_E_ILLEGAL']"
         [Register ("CSC_E_ILLEGAL")]
-        public const int CSC_E_ILLEGAL = (int) (1101);
+        public const int CSC_E_ILLEGAL = 1101;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_E_NOCONTEXT']"
         [Register ("CSC_E_NOCONTEXT")]
-        public const int CSC_E_NOCONTEXT = (int) (1006);
+        public const int CSC_E_NOCONTEXT = 1006;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_E_NOTCONNECT']"
         [Register ("CSC_E_NOTCONNECT")]
-        public const int CSC_E_NOTCONNECT = (int) (1003);
+        public const int CSC_E_NOTCONNECT = 1003;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_E_OFFLINE']"
         [Register ("CSC_E_OFFLINE")]
-        public const int CSC_E_OFFLINE = (int) (1102);
+        public const int CSC_E_OFFLINE = 1102;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_PORT_Bluetooth']"
         [Register ("CSC_PORT_Bluetooth")]
-        public const int CSC_PORT_Bluetooth = (int) (1);
+        public const int CSC_PORT_Bluetooth = 1;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_PORT_Bluetooth_Insecure']"
         [Register ("CSC_PORT_Bluetooth_Insecure")]
-        public const int CSC_PORT_Bluetooth_Insecure = (int) (2);
+        public const int CSC_PORT_Bluetooth_Insecure = 2;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_PORT_USB']"
         [Register ("CSC_PORT_USB")]
-        public const int CSC_PORT_USB = (int) (3);
+        public const int CSC_PORT_USB = 3;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_PORT_WiFi']"
         [Register ("CSC_PORT_WiFi")]
-        public const int CSC_PORT_WiFi = (int) (0);
+        public const int CSC_PORT_WiFi = 0;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_SUCCESS']"
         [Register ("CSC_SUCCESS")]
-        public const int CSC_SUCCESS = (int) (0);
+        public const int CSC_SUCCESS = 0;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_SUE_POWER_OFF']"
         [Register ("CSC_SUE_POWER_OFF")]
-        public const int CSC_SUE_POWER_OFF = (int) (2002);
+        public const int CSC_SUE_POWER_OFF = 2002;
         
         // Metadata.xml XPath field reference: path="/api/package[@name='com.quadetix.sdk']/class[@name='ScannerConst']/field[@name='CSC_SUE_POWER_ONLINE']"
         [Register ("CSC_SUE_POWER_ONLINE")]
-        public const int CSC_SUE_POWER_ONLINE = (int) (2001);
+        public const int CSC_SUE_POWER_ONLINE = 2001;
         
         /// <summary>
         /// Internal with an empty body, so only this assembly can derive from the class, and

@@ -10,142 +10,142 @@ namespace Com.Quadetix.Sdk {
 	public abstract class CashChangerConst : global::Java.Lang.Object {
 
 		[global::Android.Runtime.Register ("CCH_CHAN_DEPOSIT_CHANGE")]
-		public const int CchChanDepositChange = (int) 1;
+		public const int CchChanDepositChange = 1;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_DEPOSIT_NOCHANGE")]
-		public const int CchChanDepositNochange = (int) 2;
+		public const int CchChanDepositNochange = 2;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_DEPOSIT_REPAY")]
-		public const int CchChanDepositRepay = (int) 3;
+		public const int CchChanDepositRepay = 3;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_CASSETTEWAIT")]
-		public const int CchChanStatusCassettewait = (int) 101;
+		public const int CchChanStatusCassettewait = 101;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_DEPOSIT_COUNT")]
-		public const int CchChanStatusDepositCount = (int) 4;
+		public const int CchChanStatusDepositCount = 4;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_DEPOSIT_END")]
-		public const int CchChanStatusDepositEnd = (int) 2;
+		public const int CchChanStatusDepositEnd = 2;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_DEPOSIT_JAM")]
-		public const int CchChanStatusDepositJam = (int) 5;
+		public const int CchChanStatusDepositJam = 5;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_DEPOSIT_PAUSE")]
-		public const int CchChanStatusDepositPause = (int) 3;
+		public const int CchChanStatusDepositPause = 3;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_DEPOSIT_START")]
-		public const int CchChanStatusDepositStart = (int) 1;
+		public const int CchChanStatusDepositStart = 1;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_EMPTY")]
-		public const int CchChanStatusEmpty = (int) 11;
+		public const int CchChanStatusEmpty = 11;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_EMPTYOK")]
-		public const int CchChanStatusEmptyok = (int) 13;
+		public const int CchChanStatusEmptyok = 13;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_FULL")]
-		public const int CchChanStatusFull = (int) 21;
+		public const int CchChanStatusFull = 21;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_FULLOK")]
-		public const int CchChanStatusFullok = (int) 23;
+		public const int CchChanStatusFullok = 23;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_JAM")]
-		public const int CchChanStatusJam = (int) 31;
+		public const int CchChanStatusJam = 31;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_JAMOK")]
-		public const int CchChanStatusJamok = (int) 32;
+		public const int CchChanStatusJamok = 32;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_NEAREMPTY")]
-		public const int CchChanStatusNearempty = (int) 12;
+		public const int CchChanStatusNearempty = 12;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_NEARFULL")]
-		public const int CchChanStatusNearfull = (int) 22;
+		public const int CchChanStatusNearfull = 22;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_OK")]
-		public const int CchChanStatusOk = (int) 0;
+		public const int CchChanStatusOk = 0;
 
 		[global::Android.Runtime.Register ("CCH_CHAN_STATUS_PULLOUT")]
-		public const int CchChanStatusPullout = (int) 102;
+		public const int CchChanStatusPullout = 102;
 
 		[global::Android.Runtime.Register ("CCH_ECHAN_CASSETTEWAIT")]
-		public const int CchEchanCassettewait = (int) 1304;
+		public const int CchEchanCassettewait = 1304;
 
 		[global::Android.Runtime.Register ("CCH_ECHAN_ERROR")]
-		public const int CchEchanError = (int) 1301;
+		public const int CchEchanError = 1301;
 
 		[global::Android.Runtime.Register ("CCH_ECHAN_IMPOSSIBLE")]
-		public const int CchEchanImpossible = (int) 1302;
+		public const int CchEchanImpossible = 1302;
 
 		[global::Android.Runtime.Register ("CCH_ECHAN_OVERDISPENSE")]
-		public const int CchEchanOverdispense = (int) 1303;
+		public const int CchEchanOverdispense = 1303;
 
 		[global::Android.Runtime.Register ("CCH_ECHAN_SETERROR")]
-		public const int CchEchanSeterror = (int) 1305;
+		public const int CchEchanSeterror = 1305;
 
 		[global::Android.Runtime.Register ("CCH_E_BT_DISABLE")]
-		public const int CchEBtDisable = (int) 1007;
+		public const int CchEBtDisable = 1007;
 
 		[global::Android.Runtime.Register ("CCH_E_BT_NODEVICE")]
-		public const int CchEBtNodevice = (int) 1008;
+		public const int CchEBtNodevice = 1008;
 
 		[global::Android.Runtime.Register ("CCH_E_CONNECTED")]
-		public const int CchEConnected = (int) 1001;
+		public const int CchEConnected = 1001;
 
 		[global::Android.Runtime.Register ("CCH_E_CONNECT_NOTFOUND")]
-		public const int CchEConnectNotfound = (int) 1004;
+		public const int CchEConnectNotfound = 1004;
 
 		[global::Android.Runtime.Register ("CCH_E_CONNECT_OFFLINE")]
-		public const int CchEConnectOffline = (int) 1005;
+		public const int CchEConnectOffline = 1005;
 
 		[global::Android.Runtime.Register ("CCH_E_DISCONNECT")]
-		public const int CchEDisconnect = (int) 1002;
+		public const int CchEDisconnect = 1002;
 
 		[global::Android.Runtime.Register ("CCH_E_FAILURE")]
-		public const int CchEFailure = (int) 1104;
+		public const int CchEFailure = 1104;
 
 		[global::Android.Runtime.Register ("CCH_E_ILLEGAL")]
-		public const int CchEIllegal = (int) 1101;
+		public const int CchEIllegal = 1101;
 
 		[global::Android.Runtime.Register ("CCH_E_NOCONTEXT")]
-		public const int CchENocontext = (int) 1006;
+		public const int CchENocontext = 1006;
 
 		[global::Android.Runtime.Register ("CCH_E_NOTCONNECT")]
-		public const int CchENotconnect = (int) 1003;
+		public const int CchENotconnect = 1003;
 
 		[global::Android.Runtime.Register ("CCH_E_OFFLINE")]
-		public const int CchEOffline = (int) 1102;
+		public const int CchEOffline = 1102;
 
 		[global::Android.Runtime.Register ("CCH_E_TIMEOUT")]
-		public const int CchETimeout = (int) 1105;
+		public const int CchETimeout = 1105;
 
 		[global::Android.Runtime.Register ("CCH_MODEL_AKATSUKI")]
-		public const int CchModelAkatsuki = (int) 1;
+		public const int CchModelAkatsuki = 1;
 
 		[global::Android.Runtime.Register ("CCH_MODEL_GLORY")]
-		public const int CchModelGlory = (int) 0;
+		public const int CchModelGlory = 0;
 
 		[global::Android.Runtime.Register ("CCH_PORT_Bluetooth")]
-		public const int CCHPORTBluetooth = (int) 1;
+		public const int CCHPORTBluetooth = 1;
 
 		[global::Android.Runtime.Register ("CCH_PORT_Bluetooth_Insecure")]
-		public const int CCHPORTBluetoothInsecure = (int) 2;
+		public const int CCHPORTBluetoothInsecure = 2;
 
 		[global::Android.Runtime.Register ("CCH_PORT_USB")]
-		public const int CchPortUsb = (int) 3;
+		public const int CchPortUsb = 3;
 
 		[global::Android.Runtime.Register ("CCH_PORT_WiFi")]
-		public const int CCHPORTWiFi = (int) 0;
+		public const int CCHPORTWiFi = 0;
 
 		[global::Android.Runtime.Register ("CCH_SUCCESS")]
-		public const int CchSuccess = (int) 0;
+		public const int CchSuccess = 0;
 
 		[global::Android.Runtime.Register ("CCH_SUE_POWER_OFF")]
-		public const int CchSuePowerOff = (int) 2002;
+		public const int CchSuePowerOff = 2002;
 
 		[global::Android.Runtime.Register ("CCH_SUE_POWER_OFFLINE")]
-		public const int CchSuePowerOffline = (int) 2003;
+		public const int CchSuePowerOffline = 2003;
 
 		[global::Android.Runtime.Register ("CCH_SUE_POWER_ONLINE")]
-		public const int CchSuePowerOnline = (int) 2001;
+		public const int CchSuePowerOnline = 2001;
 
 		internal CashChangerConst ()
 		{

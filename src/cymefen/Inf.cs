@@ -59,29 +59,29 @@ namespace Com.Quadetix.Cymefen {
 		/// are rebuilt.
 		/// </summary>
 		[global::Android.Runtime.Register ("SDK_BUILD_VERSION")]
-		public const string SdkBuildVersion = (string) "2.08-20210323.001";
+		public const string SdkBuildVersion = "2.08-20210323.001";
 
 		[global::Android.Runtime.Register ("SDK_DESCRIPTION")]
-		public const string SdkDescription = (string) "QUADETIX Android POS Prin SDK";
+		public const string SdkDescription = "QUADETIX Android POS Prin SDK";
 
 		[global::Android.Runtime.Register ("SDK_DESCRIPTION_C")]
-		public const string SdkDescriptionC = (string) "QUADETIX Android Cash Changer SDK";
+		public const string SdkDescriptionC = "QUADETIX Android Cash Changer SDK";
 
 		[global::Android.Runtime.Register ("SDK_DESCRIPTION_D")]
-		public const string SdkDescriptionD = (string) "QUADETIX Android Line Display SDK";
+		public const string SdkDescriptionD = "QUADETIX Android Line Display SDK";
 
 		[global::Android.Runtime.Register ("SDK_DESCRIPTION_S")]
-		public const string SdkDescriptionS = (string) "QUADETIX Android Scanner SDK";
+		public const string SdkDescriptionS = "QUADETIX Android Scanner SDK";
 
 		/// <summary>
 		/// The int code and the name string are separate literals with nothing linking them, so a
 		/// version change must edit both.
 		/// </summary>
 		[global::Android.Runtime.Register ("SDK_VERSION_CODE")]
-		public const int SdkVersionCode = (int) 208;
+		public const int SdkVersionCode = 208;
 
 		[global::Android.Runtime.Register ("SDK_VERSION_NAME")]
-		public const string SdkVersionName = (string) "2.08";
+		public const string SdkVersionName = "2.08";
 
 		/// <summary>
 		/// Internal, so only code in this assembly, such as the runtime's peer lookup, can wrap an
